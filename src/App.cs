@@ -6,7 +6,7 @@ namespace Ticket223276_CellTooltipWithFormattedDate
     {
         public void InitializeComponent()
         {
-            base.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+            this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
         }
 
         [System.STAThreadAttribute()]
